@@ -59,6 +59,12 @@ namespace TELMEVO.Base.Log
         void Log_Write(string message, eLogType tpye, eLogLevel level = eLogLevel.Default);
 
         /// <summary>
+        /// LOGGING-Methode : Nachricht als Info mit Standard-Loglevel eintragen.
+        /// </summary>
+        /// <param name="message">Nachricht</param>
+        void Log_Write(string message);
+
+        /// <summary>
         /// Schreibt einen Linebreak '-------'                     
         /// </summary>
         void Log_WriteBreak();

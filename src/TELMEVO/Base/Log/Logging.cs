@@ -320,6 +320,14 @@ namespace TELMEVO.Base.Log
             }
 
             /// <summary>
+            /// Text als Info mit Standard-Loglevel loggen
+            /// </summary>
+            public void Log_Write(string message)
+            {
+                Log_Write(message, eLogType.Info);
+            }
+
+            /// <summary>
             /// Leerzeile schreiben
             /// </summary>
             public void Log_WriteBreak()

@@ -2,9 +2,6 @@ using System;
 using System.IO;
 using TELMEVO.Base.Log;
 using System.Reflection;
-using TELMEVO.Constant.AllGlobal;
-using static TELMEVO.Constant.AllGlobal.Constant;
-using TELMEVO.Base.Log.Logging;
 
 namespace TELMEVO.Base.Tools
 {

@@ -4,9 +4,8 @@ using System.Text;
 using TELMEVO.Base.Log;
 using System.Globalization;
 using System.Windows.Forms;
-using TELMEVO.Base.Log.Logging;
 using System.Reflection;
-using static TELMEVO.Constant.AllGlobal.Constant;
+using static TELMEVO.Base.Tools.Constant;
 namespace TELMEVO.Base.Tools
 {
     static class Converter
@@ -196,7 +195,7 @@ namespace TELMEVO.Base.Tools
             return NumberToString(value, withPunkt, 3);
         }
 
-        public static string NumberToString(double value, bool withPunkt, int nachkomma)
+        public static string NumberToString(this double value, bool withPunkt, int nachkomma)
         {
             string formatString = "";
             if(nachkomma < 0)

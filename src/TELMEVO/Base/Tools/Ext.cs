@@ -1,4 +1,3 @@
-using TELMEVO.Base.Log.Logging;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +9,7 @@ namespace TELMEVO.Base.Tools
     public static class Ext
     {
         #region ==> WINDOWS <==
-        public static void DialogCenterPosition(Form l_cDlg, Form l_cParent, bool l_bIsMainWindows)
+        public static void DialogCenterPosition(this Form l_cDlg, Form l_cParent, bool l_bIsMainWindows)
         {
             System.Drawing.Point l_cPointParent = l_cParent.Location;
             System.Drawing.Point l_cPointCalc = l_cPointParent;
@@ -22,7 +21,7 @@ namespace TELMEVO.Base.Tools
             l_cDlg.Location = new System.Drawing.Point(l_cPointCalc.X + (l_cParent.Width - l_cDlg.Width) / 2,
                              l_cPointCalc.Y + (l_cParent.Height - l_cDlg.Height) / 2);
         }
-        public static void DialogCenterPosition(Form l_cDlg, Form l_cParent, bool l_bTopMost, bool l_bIsMainWindows)
+        public static void DialogCenterPosition(this Form l_cDlg, Form l_cParent, bool l_bTopMost, bool l_bIsMainWindows)
         {
             System.Drawing.Point l_cPointParent = l_cParent.Location;
             System.Drawing.Point l_cPointCalc = l_cPointParent;
@@ -209,6 +208,15 @@ namespace TELMEVO.Base.Tools
         }
         #endregion
 
+        public static string DateToStringShort(this DateTime dateTime, bool withUnderScore = false)
+        {
+            if (withUnderScore)
+            {
+                return dateTime.ToString("dd_MM_yyyy");
+            }
+            return dateTime.ToString("dd.MM.yyyy");
+        }
+
         public static class Converter
         {
             public static string InchToStringBruch(double l_dValueInMM)
@@ -268,14 +276,6 @@ namespace TELMEVO.Base.Tools
                 return "";
             }
 
-            public static string DateToStringShort(DateTime dateTime, bool withUnderScore)
-            {
-                if (withUnderScore)
-                {
-                    return dateTime.ToString("dd_MM_yyyy");
-                }
-                return dateTime.ToString("dd.MM.yyyy");
-            }
         }
     }
 }

@@ -6,7 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using TELMEVO.Base.Log;
 using System.Reflection;
-using TELMEVO.Base.Log.Logging;
 namespace TELMEVO.Base.Tools
 {
     static class IO

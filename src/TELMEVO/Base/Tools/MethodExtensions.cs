@@ -7,7 +7,7 @@ using System.Reflection;
 
 namespace TELMEVO.Base.Tools
 {
-    using Log = TELMEVO.Base.Log.Logging.Log;
+    using static TELMEVO.Base.Log.Logging;
 
     internal static class MethodExtensions
     {

@@ -2,6 +2,31 @@ namespace TELMEVO.Forms.Print
 {
     using System.Runtime.InteropServices;
 
+    /// <summary> Win32-Strukturen für die Deklarationen unten </summary>
+    internal static class NativeMethods
+    {
+        [StructLayout(LayoutKind.Sequential)]
+        public class SCROLLINFO
+        {
+            public int cbSize = Marshal.SizeOf(typeof(SCROLLINFO));
+            public int fMask;
+            public int nMin;
+            public int nMax;
+            public int nPage;
+            public int nPos;
+            public int nTrackPos;
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        public struct RECT
+        {
+            public int left;
+            public int top;
+            public int right;
+            public int bottom;
+        }
+    }
+
     /// <summary> Summary description for SafeNativeMethods.  </summary>
     internal static class SafeNativeMethods
     {
