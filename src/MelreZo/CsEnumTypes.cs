@@ -341,7 +341,9 @@ namespace MelreZo
         /// <summary>Eine Rechtsdrehendes Aussengewinde</summary>
         AussenRechts = 2,
         /// <summary>Eine Linksdrehendes Aussengewinde</summary>
-        AussenLinks = 3
+        AussenLinks = 3,
+        /// <summary>Keine Gewindeart angegeben</summary>
+        Undefined = 4
     }
     /// <summary>Definiert verschiedene Gewindenorm.</summary>
     public enum eGewindeNorm

@@ -1,5 +1,4 @@
 using MelreZo.Data;
-using TELMEVO.Base.Windows;
 using System;
 using System.IO;
 using System.Windows.Forms;

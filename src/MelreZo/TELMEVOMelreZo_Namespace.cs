@@ -1,5 +1,4 @@
 using MelreZo.Data;
-using TELMEVO.CNCBaseOTF;
 
 namespace MelreZo
 {
@@ -162,7 +161,7 @@ namespace MelreZo
                 case eCountry.MOZ      : return l_cStrings.Mosambik                     ;
                 case eCountry.MMR      : return l_cStrings.MyanmarBurma                 ;
                 case eCountry.NAM      : return l_cStrings.Namibia                      ;
-                case eCountry.NRU      : return l_cStrings.Nepal                        ;
+                case eCountry.NRU      : return l_cStrings.Nauru                        ;
                 case eCountry.NPL      : return l_cStrings.Nepal                        ;
                 case eCountry.NCL      : return l_cStrings.Neukaledonien                ;
                 case eCountry.NZL      : return l_cStrings.Neuseeland                   ;

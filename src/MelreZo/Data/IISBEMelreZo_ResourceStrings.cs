@@ -1,5 +1,4 @@
 using MelreZo.Forms;
-using MelreZo.Forms.Main;
 
 namespace MelreZo.Data
 {

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using TELMEVO.Base.Log;
 using System.Diagnostics;
 using TELMEVO.Base.Tools;
-using Log = TELMEVO.Base.Log.Logging.Log;
+using static TELMEVO.Base.Log.Logging;
 
 namespace MelreZo.Data
 {

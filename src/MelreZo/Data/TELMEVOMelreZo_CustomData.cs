@@ -6,9 +6,6 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using TELMEVO.Base.Tools;
 using TELMEVO.Base.Log;
-using TELMEVO.SPS.eModbus;
-using TELMEVO.PCB.Argo;
-using TELMEVO.PCB.JaltazaFlow.Base;
 
 namespace MelreZo.Data
 {

@@ -1,5 +1,4 @@
 using TELMEVO.Base;
-using TELMEVO.Base.Data;
 using TELMEVO.Base.Tools;
 using System;
 using System.Collections.Generic;

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 
-using TELMEVO.Base.Log.Logging;
-using TELMEVO.Base.Tools.Ext;
+using static TELMEVO.Base.Log.Logging;
+using static TELMEVO.Base.Tools.Ext;
 
 using static TELMEVO.Base.Dev;
 

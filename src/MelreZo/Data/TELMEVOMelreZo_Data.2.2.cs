@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using TELMEVO.Base.Log;
 using TELMEVO.Base.Tools;
-using TELMEVO.Base.CNC;
 
 #nullable enable annotations
 
@@ -17,7 +16,7 @@ namespace MelreZo.Data
         /// <summary>
         /// Contains the RPM for the most common materials (other values are interpolated from these). Combined with the tool's diameter.
         /// </summary>
-        private class SchnittwerteData: IEquatable<SchnittwerteData>, IComparable<SchnittwerteData>
+        internal class SchnittwerteData: IEquatable<SchnittwerteData>, IComparable<SchnittwerteData>
         {
             public double DurchmesserD1;
             public double Vorschub;
@@ -166,11 +165,6 @@ namespace MelreZo.Data
         /// drilling time / min
         /// </summary>
         private static double m_dCNCProgrammZeitBO = 0;
-
-        /// <summary>
-        /// Possibles threads as columns
-        /// </summary>
-        private static List<SchnittwerteData> m_cSchnittwerteFr = new List<SchnittwerteData>();
 
         /// <summary>
         /// Possibles cutting values for drilling according to TELMEVO specification

@@ -8,7 +8,6 @@
  * that reads the list sees only what this builder last put there, so it has to run after the
  * builder.
  */
-using MelreZo._Module;
 
 
 namespace MelreZo.Data

@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using MelreZo;
-using ISTGlobals;
-using static ISTGlobals.CErrors;
-using static ISTGlobals.CISTGlobals;
 
 namespace MelreZo.Data
 {

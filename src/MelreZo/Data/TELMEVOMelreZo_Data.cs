@@ -1,7 +1,6 @@
 using MelreZo.Forms;
 using MelreZo.Properties;
 using TELMEVO.Base.Log;
-using TELMEVO.Base.Log.Logging;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

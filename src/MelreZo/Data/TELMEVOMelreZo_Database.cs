@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using TELMEVO.Base.Log;
 using TELMEVO.Base.Tools;
 using System.Text;
-using TELMEVO.Base.CNC;
 using System.IO.Compression;
 using System.Linq;
 using System.Management;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using TELMEVO.Base.Tools;
-using TELMEVO.Universal.Entity;
 using TELMEVO.Forms.Print;
 
 namespace MelreZo.Data
@@ -90,7 +89,7 @@ namespace MelreZo.Data
                 return "";
             }
             string l_sUnits, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_sUnits = "m/min";
                 l_sValue = Converter.NumberToString(TELMEVOMelreZo_Data.CNCDaten.FrSchnittgeschwindigkeitMM, true, 0);
@@ -107,7 +106,7 @@ namespace MelreZo.Data
         public static string CNCProgrammPrintGetStringGewindetiefe()
         {
             string l_sString, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_sString = "mm";
                 l_sValue = Converter.NumberToString(TELMEVOMelreZo_Data.Gewinde.Laenge, true, Extensions.GetNachkommastellen(TELMEVOMelreZo_Data.CNCDaten.Einheit, 3));
@@ -133,7 +132,7 @@ namespace MelreZo.Data
                 return "";
             }
             string l_sUnits, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_sUnits = m_cString.mmZahn;
                 l_sValue = Converter.NumberToString(TELMEVOMelreZo_Data.CNCDaten.FrVorschubFZMM, true, l_iNachkomma);
@@ -154,7 +153,7 @@ namespace MelreZo.Data
                 return "";
             }
             string l_sUnits, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 double l_dValue = TELMEVOMelreZo_Data.CNCDaten.FrVorschubVFMM;
                 l_sUnits = "mm/min";
@@ -178,7 +177,7 @@ namespace MelreZo.Data
             }
             string l_sUnits = "1/min";
             double l_dValue = 0;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_dValue  = Math.Round(TELMEVOMelreZo_Data.CNCDaten.FrDrehzahlMM, 0);
             }
@@ -198,7 +197,7 @@ namespace MelreZo.Data
                 return "";
             }
             string l_sUnits, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_sUnits = "mm/min";
                 l_sValue = Converter.NumberToString(Math.Round(TELMEVOMelreZo_Data.CNCDaten.FrVorschubVMMM, 0), true, 0);
@@ -219,7 +218,7 @@ namespace MelreZo.Data
                 return "";
             }
             string l_sUnits, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_sUnits = "m/min";
                 l_sValue = Converter.NumberToString(TELMEVOMelreZo_Data.CNCDaten.BoSchnittgeschwindigkeitMM, true, 0);
@@ -245,7 +244,7 @@ namespace MelreZo.Data
                 return "";
             }
             string l_sUnits, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_sUnits = "mm/U";
                 l_sValue = Converter.NumberToString(TELMEVOMelreZo_Data.CNCDaten.BoVorschubFBMM, true, 2);
@@ -271,7 +270,7 @@ namespace MelreZo.Data
                 return "";
             }
             string l_sUnits, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_sUnits = Strings.mmZahn;
                 l_sValue = Converter.NumberToString(TELMEVOMelreZo_Data.CNCDaten.BoVorschubFZMM, true, l_iNachkomma);
@@ -303,7 +302,7 @@ namespace MelreZo.Data
             }
             string l_sUnits = "1/min";
             double l_dValue = 0;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_dValue = Math.Round(TELMEVOMelreZo_Data.CNCDaten.BoDrehzahlMM, 0);
             }
@@ -328,7 +327,7 @@ namespace MelreZo.Data
                 return "";
             }
             string l_sUnits, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_sUnits = "mm/min";
                 l_sValue = Converter.NumberToString(Math.Round(TELMEVOMelreZo_Data.CNCDaten.BoVorschubVBMM, 0), true, 0);
@@ -354,7 +353,7 @@ namespace MelreZo.Data
                 return "";
             }
             string l_sUnits, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 double l_dValue = TELMEVOMelreZo_Data.CNCDaten.BoVorschubVFMM;
                 l_sUnits = "mm/min";
@@ -377,7 +376,7 @@ namespace MelreZo.Data
                 return "";
             }
             string l_sUnits, l_sValue;
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 l_sUnits = "mm/min";
                 l_sValue = Converter.NumberToString(Math.Round(TELMEVOMelreZo_Data.CNCDaten.BoVorschubVMFrMM, 0), true, 0);
@@ -1436,7 +1435,7 @@ namespace MelreZo.Data
             string l_sMM = Converter.NumberToString(TELMEVOMelreZo_Data.Gewinde.Laenge, true, 2);
             string l_sInch = Converter.NumberToString(Converter.MMToInch(TELMEVOMelreZo_Data.Gewinde.Laenge), true, 2);
 
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 return l_sMM + " " + TELMEVOMelreZo_MsgMgr.MapToString(TELMEVOMelreZo_Data.CNCDaten.Einheit, TELMEVOMelreZo_ResourceManager.Strings);
             }
@@ -1476,7 +1475,7 @@ namespace MelreZo.Data
             string l_sMM = Converter.NumberToString(TELMEVOMelreZo_Data.Werkzeugsauswahl.Tool.WerkzeugD1, true, 2);
             string l_sInch = Converter.NumberToString(Converter.MMToInch(TELMEVOMelreZo_Data.Werkzeugsauswahl.Tool.WerkzeugD1), true, 3);
 
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 return "d1 = " + l_sMM + " " + TELMEVOMelreZo_MsgMgr.MapToString(TELMEVOMelreZo_Data.CNCDaten.Einheit, TELMEVOMelreZo_ResourceManager.Strings);
             }
@@ -1520,7 +1519,7 @@ namespace MelreZo.Data
             string l_sMM = Converter.NumberToString(dRadMM, true, 2);
             string l_sInch = Converter.NumberToString(Converter.MMToInch(dRadMM), true, 3);
 
-            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eEingabeEinheit.Millimeter)
+            if (TELMEVOMelreZo_Data.CNCDaten.Einheit == eCNCEinheit.MM)
             {
                 return l_sMM + " " + TELMEVOMelreZo_MsgMgr.MapToString(TELMEVOMelreZo_Data.CNCDaten.Einheit, TELMEVOMelreZo_ResourceManager.Strings);
             }

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TELMEVO.Base.Tools;
-using TELMEVO.Base.UI;
-using TELMEVO.MVC.Controls;
-using TELMEVO.Base.Env;
 using TELMEVO.Base.Log;
 
 namespace MelreZo.Data

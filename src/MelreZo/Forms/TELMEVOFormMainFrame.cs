@@ -1,5 +1,5 @@
 using TELMEVO.Base.Log;
-using TELMEVO.Base.Log.Logging;
+using static TELMEVO.Base.Log.Logging;
 using TELMEVO.Base.Tools;
 using TELMEVO.Forms;
 using TELMEVO.Forms.Print;
@@ -141,7 +141,7 @@ namespace MelreZo.Forms
       Log.Log_Write(@"DEBUG Test WerkzeugFilm: START");
 
       foreach (TELMEVOToolEntry l_cToolEntry in TELMEVOMelreZo_Data.Database.Data) {
-        if (TELMEVOMelreZo_ResourceManager.GetMovieFile(l_cToolEntry.WerkzeugFilm).Length == 0
+        if (TELMEVOMelreZo_ResourceManager.GetMovieFile(l_cToolEntry.WerkzeugFilm, false).Length == 0
             && !l_cToolEntry.SourceFile.ContainsNoCase("Melbera")) {
           Log.Log_Write(
             $@"Missing video file ""{l_cToolEntry.WerkzeugFilm}"" for ""{l_cToolEntry.Name}({l_cToolEntry.Artikelnummer})"" on file {l_cToolEntry.SourceFile} with line {l_cToolEntry.SourceLine}",
@@ -280,7 +280,7 @@ namespace MelreZo.Forms
         m_cButtonWerkstoffauswahl.Enabled = l_iBegin == 1;
         break;
       case eView.WerkzeugAuswahl:
-        m_cButtonWerkzeugsauswahl.Enabled = l_iBegin == 1 && TELMEVOMelreZo_Data.Werkstoff != eWerkstoff.None;
+        m_cButtonWerkzeugsauswahl.Enabled = l_iBegin == 1 && TELMEVOMelreZo_Data.Werkstoff != eWerkstoff.NONE;
         break;
       case eView.CNCDaten:
         m_cButtonCNCDaten.Enabled = l_iBegin == 1 && TELMEVOMelreZo_Data.Werkzeugsauswahl.Tool != null;

@@ -79,7 +79,7 @@ namespace MelreZo.Forms.Info.Kernlochtabellen
             l_cTabelle.RowStyles[1].SizeType = System.Windows.Forms.SizeType.Absolute;
             l_cTabelle.RowStyles[1].Height = 40;
             // 3. reihe Einheiten
-            l_cTabelle.RowStyles[1].SizeType = System.Windows.Forms.SizeType.Absolute;
+            l_cTabelle.RowStyles[2].SizeType = System.Windows.Forms.SizeType.Absolute;
             l_cTabelle.RowCount = l_cDatas.Length + 3;
             int l_uiRow = 3;
             foreach (var data in l_cDatas)

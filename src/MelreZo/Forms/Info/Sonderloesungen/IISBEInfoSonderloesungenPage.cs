@@ -1,4 +1,3 @@
-using TelmevoTools.Data;
 
 namespace MelreZo.Forms.Info.Sonderloesungen
 {
