@@ -1388,6 +1388,7 @@ namespace MelreZo.Data
                                     string szNumber = Converter.NumberToString(l_dValue, true, 12);
     
                                     l_aNC[i] = l_aNC[i].Substring(0, indexBeforeCurrentInstance) + szNumber + l_aNC[i].Substring(indexAfterValue, l_aNC[i].Length - indexAfterValue);
+                                    indexBlockEnd += szNumber.Length - l_szValue.Length;
                                     bFixed = true;
                                 }
                                 if (bFixed == true)

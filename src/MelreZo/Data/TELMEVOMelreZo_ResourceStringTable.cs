@@ -12,7 +12,8 @@ namespace MelreZo.Data
     /// </summary>
     public abstract class TELMEVOMelreZo_ResourceStringTable
     {
-        static readonly ResourceManager mTable = new ResourceManager(typeof(TELMEVOMelreZo_ResourceStrings));
+        // Names that differ only in case (MM, mm) share one entry: resource names are case-insensitive
+        static readonly ResourceManager mTable = new ResourceManager(typeof(TELMEVOMelreZo_ResourceStrings)) { IgnoreCase = true };
 
         readonly ResourceManager mPublisherTable;
         eLanguage mLanguage = eLanguage.Deutsch;
