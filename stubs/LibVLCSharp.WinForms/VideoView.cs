@@ -54,7 +54,8 @@ namespace LibVLCSharp.WinForms
 
         void Detach()
         {
-            if (mMediaPlayer == null)
+            // a player that was disposed before this control has no window left to release
+            if (mMediaPlayer == null || mMediaPlayer.NativeReference == IntPtr.Zero)
                 return;
             if (IsWindows)
                 mMediaPlayer.Hwnd = IntPtr.Zero;

@@ -51,3 +51,47 @@ namespace MelreZo.Tests
         }
     }
 }
+
+namespace MelreZo.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Reflection;
+    using System.Windows.Forms;
+
+    internal static class UI
+    {
+        /// <summary>Pumps the message loop until the condition holds, at most the given seconds</summary>
+        public static bool WaitFor(Func<bool> condition, double seconds = 10)
+        {
+            DateTime l_dtEnd = DateTime.Now.AddSeconds(seconds);
+            while (!condition() && DateTime.Now < l_dtEnd)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return condition();
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true)[0];
+        }
+
+        public static List<string> Texts(Control owner)
+        {
+            var l_aTexts = new List<string>();
+            foreach (Control l_cControl in owner.Controls)
+            {
+                l_aTexts.Add(l_cControl.Text);
+                l_aTexts.AddRange(Texts(l_cControl));
+            }
+            return l_aTexts;
+        }
+    }
+}

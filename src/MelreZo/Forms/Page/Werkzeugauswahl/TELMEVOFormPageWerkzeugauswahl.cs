@@ -1098,7 +1098,7 @@ namespace MelreZo.Forms.Page.Werkzeugauswahl {
             mTextBoxL4.BackColor = l_bL4 ? Color.Yellow : l_cBackColor;
             mTextBoxL5.BackColor = l_bL5 ? Color.Yellow : l_cBackColor;
             mComboBoxInnenkuehlung.BackColor = l_bInnenkuehlung ? Color.Yellow : l_cBackColor;
-            mComboBoxInnenkuehlung.ForeColor = l_bInnenkuehlung ? Color.Yellow : SystemColors.WindowText;
+            mComboBoxInnenkuehlung.ForeColor = SystemColors.WindowText;
 
             Invalidate(true);
         }
