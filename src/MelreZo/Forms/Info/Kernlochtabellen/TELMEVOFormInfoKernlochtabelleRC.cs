@@ -283,7 +283,7 @@ namespace MelreZo.Forms.Info.Kernlochtabellen
             this.mTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
             this.mTable.Controls.Add(this.mLabelNennDM, 0, 1);
             this.mTable.Controls.Add(this.mLabelGang, 1, 1);
-            this.mTable.Controls.Add(this.mLabelMM2, 6, 2);
+            this.mTable.Controls.Add(this.mLabelMM2, 5, 2);
             this.mTable.Controls.Add(this.mLabelMM1, 4, 2);
             this.mTable.Controls.Add(this.mLabelKernlochB, 3, 1);
             this.mTable.Controls.Add(this.mLabelProInch, 1, 2);
