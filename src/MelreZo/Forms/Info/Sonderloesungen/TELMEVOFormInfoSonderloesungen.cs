@@ -68,6 +68,7 @@ namespace MelreZo.Forms.Info.Sonderloesungen
 				this.Icon = TELMEVOMelreZo_ResourceManager.GetIconMELBERA();
 			}
 			SetView( m_eView );
+      Shown += ( sender, e ) => SetView( m_eView );
 
       UpdateUI();
     }
@@ -118,6 +119,8 @@ namespace MelreZo.Forms.Info.Sonderloesungen
       UpdateButtons();
 
 	    window.Show();
+      // Mono disables every other open form, these embedded pages too, while this dialog is modal
+      window.Enabled = true;
     }
     #endregion
 
