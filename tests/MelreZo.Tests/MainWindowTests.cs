@@ -38,6 +38,28 @@ namespace MelreZo.Tests
         }
 
         [Fact]
+        public void ChoosingALanguageOnTheStartPageRelabelsTheWindow()
+        {
+            TestEnvironment.Start();
+            using (var l_cMainFrame = new TELMEVOFormMainFrame())
+            {
+                l_cMainFrame.Show();
+                var l_cSprache = UI.Find<ComboBox>(Page(l_cMainFrame), "mComboBoxSprache");
+                try
+                {
+                    l_cSprache.SelectedIndex = 2;
+                    Assert.Equal("Données du filetage", UI.Find<Button>(l_cMainFrame, "m_cButtonGewindedaten").Text);
+                    Assert.Equal("Français", l_cSprache.Text);
+                }
+                finally
+                {
+                    l_cSprache.SelectedIndex = 0;
+                }
+                Assert.Equal("Gewindedaten", UI.Find<Button>(l_cMainFrame, "m_cButtonGewindedaten").Text);
+            }
+        }
+
+        [Fact]
         public void TheFiveStepsLeadToAProgramWithTheThreadsValues()
         {
             TestEnvironment.Start();

@@ -48,6 +48,24 @@ namespace MelreZo.Tests
         }
 
         [Fact]
+        public void TheProgramHeaderIsInTheChosenProgramLanguage()
+        {
+            TestEnvironment.Start();
+            TestEnvironment.Choose(eGewindeArt.InnenRechts, eGewindeNorm.M, 8, 1.25, 12, eWerkstoff.P1, 4002, eCNCSteuerungsTyp.Sinumerik);
+            TELMEVOMelreZo_Data.CNCProgramm.Sprache = eLanguage.Englisch;
+            try
+            {
+                string[] l_aLines = Build();
+                Assert.Equal("; Tool= TM M8x1.25 M8x1.25 right", l_aLines[0]);
+                Assert.Contains("; Climb milling", l_aLines);
+            }
+            finally
+            {
+                TELMEVOMelreZo_Data.CNCProgramm.Sprache = eLanguage.Deutsch;
+            }
+        }
+
+        [Fact]
         public void EveryControlIsOfferedAndNoReachableCombinationIsMissing()
         {
             TestEnvironment.Start();

@@ -6,16 +6,19 @@ namespace MelreZo.Tests
     public class StringTests
     {
         [Fact]
-        public void TextsAreGermanBeforeInitAndOtherLanguagesFallBackToGerman()
+        public void TextsAreGermanBeforeInitThenInTheChosenLanguageWithGermanForUntranslatedOnes()
         {
             var l_cStrings = new TELMEVOMelreZo_ResourceStrings();
             Assert.Equal("Zurück", l_cStrings.Zurueck);
 
             l_cStrings.Init();
-            l_cStrings.SetLanguage(eLanguage.Spanisch);
+            l_cStrings.SetLanguage(eLanguage.Englisch);
 
-            Assert.Equal(eLanguage.Spanisch, l_cStrings.GetLanguage());
-            Assert.Equal("Zurück", l_cStrings.Zurueck);
+            Assert.Equal(eLanguage.Englisch, l_cStrings.GetLanguage());
+            Assert.Equal("Back", l_cStrings.Zurueck);
+            Assert.Equal("Deutschland", l_cStrings.Deutschland);
+            l_cStrings.SetLanguage(eLanguage.Spanisch);
+            Assert.Equal("Atrás", l_cStrings.Zurueck);
         }
 
         [Fact]

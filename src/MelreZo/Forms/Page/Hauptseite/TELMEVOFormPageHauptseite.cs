@@ -8,6 +8,8 @@ namespace MelreZo.Forms.Page.Hauptseite
     /// </summary>
     internal partial class TELMEVOFormPageHauptseite : Form, IISBEUIListener
     {
+        private bool mUpdating;
+
         public TELMEVOFormPageHauptseite()
         {
             TELMEVOMelreZo_Data.ListenerAdd(this);
@@ -37,6 +39,25 @@ namespace MelreZo.Forms.Page.Hauptseite
                 mLabelSteps[i].Text = (i + 1) + ".  " + l_szSteps[i];
                 mLabelSteps[i].Font = TELMEVOMelreZo_ResourceManager.FontBold;
             }
+
+            mLabelSprache.Text = l_cStrings.Sprache;
+            mLabelSprache.Font = TELMEVOMelreZo_ResourceManager.Font;
+            mComboBoxSprache.Font = TELMEVOMelreZo_ResourceManager.Font;
+            mUpdating = true;
+            mComboBoxSprache.Items.Clear();
+            mComboBoxSprache.Items.AddRange(new object[] { l_cStrings.Deutsch, l_cStrings.Englisch, l_cStrings.Franzoesisch, l_cStrings.Italienisch, l_cStrings.Spanisch });
+            mComboBoxSprache.SelectedIndex = (int)TELMEVOMelreZo_ResourceManager.Language - (int)eLanguage.Deutsch;
+            mUpdating = false;
+        }
+
+        /// <summary>
+        /// The user interface language: every page, the main window and open dialogs read their texts again
+        /// </summary>
+        private void OnComboBoxSelectionChange(object sender, System.EventArgs e)
+        {
+            if (mUpdating) return;
+            TELMEVOMelreZo_ResourceManager.Language = eLanguage.Deutsch + mComboBoxSprache.SelectedIndex;
+            TELMEVOMelreZo_Data.ListenerNotify_RestartUI();
         }
     }
 }
