@@ -10,8 +10,6 @@ namespace MelreZo.Forms.Page.Werkstoffauswahl
     /// </summary>
     internal partial class TELMEVOFormPageWerkstoffauswahl : Form, IISBEUIListener
     {
-        private bool mUpdating;
-
         public TELMEVOFormPageWerkstoffauswahl()
         {
             TELMEVOMelreZo_Data.ListenerAdd(this);
@@ -39,10 +37,8 @@ namespace MelreZo.Forms.Page.Werkstoffauswahl
             if (!Enabled) { return; }
             if (!Visible) { return; }
 
-            mUpdating = true;
             foreach (Button l_cButton in mButtonWerkstoffe)
                 l_cButton.Enabled = TELMEVOMelreZo_Data.Database.WerkstoffHasPossibleEntriesWith((eWerkstoff)l_cButton.Tag);
-            mUpdating = false;
 
             Update_Viewdata();
         }
@@ -107,7 +103,6 @@ namespace MelreZo.Forms.Page.Werkstoffauswahl
 
         private void OnButtonClick(object sender, EventArgs e)
         {
-            if (mUpdating) return;
             if (sender is Button l_cButton && l_cButton.Tag is eWerkstoff l_eWerkstoff)
                 TELMEVOMelreZo_Data.Werkstoff = l_eWerkstoff;
         }
