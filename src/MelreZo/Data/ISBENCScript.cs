@@ -505,10 +505,16 @@ namespace MelreZo.Data
             XmlElement loRoot = loXML.DocumentElement;
             loXML.InsertBefore(loXmlDeclaration, loRoot);
 
+            XmlNode loContainer = loXML;
+            if (m_aCommands.Count > 1)
+            {
+                loContainer = loXML.CreateElement(string.Empty, "Scripts", string.Empty);
+                loXML.AppendChild(loContainer);
+            }
             foreach (ISBENCCommand lcCommand in m_aCommands)
             {
                 XmlElement loElementRootSection = loXML.CreateElement(string.Empty, XMLTagNCPackage(), string.Empty);
-                loXML.AppendChild(loElementRootSection);
+                loContainer.AppendChild(loElementRootSection);
 
                 XmlElement loSection = loXML.CreateElement(string.Empty, XMLTagNCSteuerung(), string.Empty);
                 string szNCSteuerung = XMLParse(lcCommand.Steuerung);
@@ -611,13 +617,15 @@ namespace MelreZo.Data
         //------------------------------------------------------------------------------------------------------------------------
         public void WriteXML(string l_szFilename)
         {
-            var fs = new FileStream(l_szFilename, FileMode.Create);
-            if (fs == null)
+            using (var fs = new FileStream(l_szFilename, FileMode.Create))
             {
-                return;
+                if (fs == null)
+                {
+                    return;
+                }
+                WriteXML(fs);
+                fs.Close();
             }
-            WriteXML(fs);
-            fs.Close();
         }
         //------------------------------------------------------------------------------------------------------------------------
         //------------------------------------------------------------------------------------------------------------------------
@@ -756,7 +764,7 @@ namespace MelreZo.Data
         {
             try
             {
-                var fs = new FileStream(l_szFilename, FileMode.Open);
+                var fs = new FileStream(l_szFilename, FileMode.Open, FileAccess.Read);
                 if (fs == null)
                 {
                     return;
