@@ -113,7 +113,7 @@ namespace MelreZo.Data
                 {
                     return;
                 }
-                if (this.m_szEMail.Length > 0)
+                if (value.Length > 0)
                 {
                     if (value.Contains("@"))
                     {
