@@ -38,6 +38,14 @@ namespace MelreZo.Tests
             Assert.Equal(0.03, TELMEVOMelreZo_Data.CNCDaten.Default.GetSchnittwerteFrVorschub(eCNCSchnittaufteilung.Keine, l_cTool));
             TELMEVOMelreZo_Data.Werkstoff = eWerkstoff.P2;
             Assert.Equal(80, TELMEVOMelreZo_Data.CNCDaten.Default.GetSchnittwerteFrSchnittgeschwindigkeit(eCNCSchnittaufteilung.Keine, l_cTool));
+
+            // the contour feed is the tool-centre feed times (D - d1) / D inside and (D + d1) / D outside
+            TELMEVOMelreZo_Data.Gewinde.Durchmesser = 8;
+            TELMEVOMelreZo_Data.Gewinde.Art = eGewindeArt.InnenRechts;
+            double l_dInnen = TELMEVOMelreZo_Data.CNCDaten.Default.GetSchnittwerteFrVm(eCNCSchnittaufteilung.Keine, l_cTool);
+            TELMEVOMelreZo_Data.Gewinde.Art = eGewindeArt.AussenRechts;
+            double l_dAussen = TELMEVOMelreZo_Data.CNCDaten.Default.GetSchnittwerteFrVm(eCNCSchnittaufteilung.Keine, l_cTool);
+            Assert.Equal((8 + l_cTool.WerkzeugD1) / (8 - l_cTool.WerkzeugD1), l_dAussen / l_dInnen, 6);
         }
 
         [Fact]

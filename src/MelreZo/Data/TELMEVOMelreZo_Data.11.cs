@@ -201,7 +201,7 @@ namespace MelreZo.Data
 					{
 						if (tool.WerkzeugTyp == eWerkzeug.TMU || tool.WerkzeugTyp == eWerkzeug.MELBERA_GFR_U) return l_dFraeserdrehzahl * (l_dProgrammdurchmesser + l_dZahnkopfdurchmesser) / l_dProgrammdurchmesser;
 					}
-					if (l_bAussengewinde) return l_dFraeserdrehzahl * (l_dGewindedurchmesser + l_dZahnkopfdurchmesser) / (l_dGewindedurchmesser * 2); //Außengewinde
+					if (l_bAussengewinde) return l_dFraeserdrehzahl * (l_dGewindedurchmesser + l_dZahnkopfdurchmesser) / l_dGewindedurchmesser; //Außengewinde
 
 					return l_dFraeserdrehzahl * (l_dGewindedurchmesser - l_dZahnkopfdurchmesser) / l_dGewindedurchmesser; //Innengewinde
 				}
