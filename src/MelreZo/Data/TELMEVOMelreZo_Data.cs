@@ -251,6 +251,8 @@ namespace MelreZo.Data
         {
             foreach (PossiblePackGewindeArt possible in m_cPossibleGewArt)
             {
+                possible.Possible = false;
+
                 foreach (TELMEVOToolEntry entry in Database.Data)
                 {
                     if (entry.GewindeArten.Contains(possible.Art))
