@@ -153,7 +153,10 @@ namespace MelreZo.Data
             /// <param name="fileName">The files name who needs Initialization</param>
             public static void InitFromCSV(string fileName, bool clear, bool update)
             {
-                InitFromCSVStream(new FileStream(fileName, FileMode.Open, FileAccess.Read), clear, update, fileName);
+                using (var stream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                {
+                    InitFromCSVStream(stream, clear, update, fileName);
+                }
             }
 
             /// <summary>
@@ -414,7 +417,10 @@ namespace MelreZo.Data
                     {
                         string file = Path.GetFileName(entry.FullName);
 
-                        InitFromCSVStream(entry.Open(), index == 0, false, file);
+                        using (var entryStream = entry.Open())
+                        {
+                            InitFromCSVStream(entryStream, index == 0, false, file);
+                        }
                         index++;
                     }
                 }
