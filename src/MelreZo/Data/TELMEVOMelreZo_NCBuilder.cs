@@ -229,9 +229,11 @@ namespace MelreZo.Data
                 foreach (FileInfo l_fiTempFile in l_fiFileArr)
                 {
                     l_byRet = TELMEVOMelreZo_Cryptor.Crypt_Encrypt(File.ReadAllBytes(l_fiTempFile.FullName), GetKey(), GetSalt());
-                    l_cFileStrm = new FileStream(Path.GetDirectoryName(l_fiTempFile.FullName) + @"\" + Path.GetFileNameWithoutExtension(l_fiTempFile.FullName) + @".gti", FileMode.Create);
-                    l_cFileStrm.Write(l_byRet, 0, l_byRet.Count());
-                    l_cFileStrm.Close();
+                    using (l_cFileStrm = new FileStream(Path.GetDirectoryName(l_fiTempFile.FullName) + @"\" + Path.GetFileNameWithoutExtension(l_fiTempFile.FullName) + @".gti", FileMode.Create))
+                    {
+                        l_cFileStrm.Write(l_byRet, 0, l_byRet.Count());
+                        l_cFileStrm.Close();
+                    }
                 }
 
             }
