@@ -130,6 +130,10 @@ namespace MelreZo.Tests
 
             Assert.True(l_iDatasheet > 1000, l_iDatasheet.ToString());
             Assert.True(l_iWithProgram > l_iDatasheet + 1000, l_iWithProgram + " " + l_iDatasheet);
+
+            TELMEVOMelreZo_Data.CNCDaten.Einheit = eCNCEinheit.INCH;
+            Assert.Equal(TELMEVO.Base.Tools.Converter.NumberToString(TELMEVOMelreZo_Data.CNCDaten.FrVorschubVFInch, true, 2) + " Inch/min", TELMEVOMelreZo_Printer.CNCProgrammPrintGetStringSchnittwerteFrVf());
+            TELMEVOMelreZo_Data.CNCDaten.Einheit = eCNCEinheit.MM;
         }
     }
 }

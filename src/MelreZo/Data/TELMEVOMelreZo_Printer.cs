@@ -163,7 +163,7 @@ namespace MelreZo.Data
             {
                 double l_dValue = TELMEVOMelreZo_Data.CNCDaten.FrVorschubVFInch;
                 l_sUnits = "Inch/min";
-                l_sValue = Converter.NumberToString(Math.Round(l_dValue, 0), true, 2);
+                l_sValue = Converter.NumberToString(Math.Round(l_dValue, 2), true, 2);
             }
 
             return l_sValue + " " + l_sUnits;
@@ -1415,7 +1415,7 @@ namespace MelreZo.Data
 
         private static void DrawRectangle(PrintPageEventArgs ev, float l_fPosY, float l_fHeight)
         {
-            Brush l_cBrush = new SolidBrush(System.Drawing.Color.FromArgb(220, 220, 222));
+            using Brush l_cBrush = new SolidBrush(System.Drawing.Color.FromArgb(220, 220, 222));
             ev.Graphics.PageUnit = GraphicsUnit.Millimeter;
 
             float l_fMarginLeft = GetMarginLeft(ev.MarginBounds);
