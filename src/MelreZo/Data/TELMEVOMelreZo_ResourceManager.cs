@@ -200,9 +200,9 @@ namespace MelreZo.Data
       var fileZip = Path.Combine(mRootPath, "Resource.dat");
       if (File.Exists(fileZipPublish))
       {
-        EncryptFile(fileZipPublish, fileZip, Encoding.UTF8.GetBytes("REPLACE_WITH_32_BYTE_KEY_VALUE__"),
-                                             Encoding.UTF8.GetBytes("REPLACE_16B_IV__"));
-        File.Delete(fileZipPublish);
+        if (EncryptFile(fileZipPublish, fileZip, Encoding.UTF8.GetBytes("REPLACE_WITH_32_BYTE_KEY_VALUE__"),
+                                             Encoding.UTF8.GetBytes("REPLACE_16B_IV__")))
+          File.Delete(fileZipPublish);
       }
 
 
@@ -1332,8 +1332,9 @@ namespace MelreZo.Data
           }
         }
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        TELMEVO.Base.Log.Logging.Log.Log_Write(ex, MethodBase.GetCurrentMethod(), false, false);
         return false;
       }
       return true;
