@@ -938,6 +938,10 @@ namespace MelreZo.Data
             {
                 return true;
             }
+            else if (IsModifiedCode() == true)
+            {
+                return true;
+            }
             else if (IsModifiedD1() == true)
             {
                 return true;
