@@ -29,9 +29,13 @@ namespace MelreZo.Forms.Info.Sonderloesungen
       InitializeComponent();
 			
 			// Schriften holen
+			mFontTitel.Dispose();
 			mFontTitel = TELMEVOMelreZo_ResourceManager.FontInfoTitle;
+			mFontData.Dispose();
 			mFontData = TELMEVOMelreZo_ResourceManager.FontInfoData;
+			mFontValue.Dispose();
 			mFontValue = TELMEVOMelreZo_ResourceManager.FontInfoValue;
+			mFontMenu.Dispose();
 			mFontMenu = TELMEVOMelreZo_ResourceManager.FontInfoMenu;
 
       mPictureBoxTitleTop.Image = TELMEVOMelreZo_ResourceManager.GetImageSonderloesungTitleTop();
@@ -178,6 +182,15 @@ namespace MelreZo.Forms.Info.Sonderloesungen
       if( disposing && (components != null) )
       {
         components.Dispose();
+      }
+      if( disposing )
+      {
+        if ( mViewMain != null ) mViewMain.Dispose();
+        if ( mViewTGrat != null ) mViewTGrat.Dispose();
+        if ( mViewTGratBsp != null ) mViewTGratBsp.Dispose();
+        if ( mViewTKomb != null ) mViewTKomb.Dispose();
+        if ( mViewTVHM != null ) mViewTVHM.Dispose();
+        if ( mViewTHartmetall != null ) mViewTHartmetall.Dispose();
       }
       base.Dispose( disposing );
     }
