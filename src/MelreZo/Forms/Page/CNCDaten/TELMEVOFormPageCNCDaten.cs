@@ -169,7 +169,7 @@ namespace MelreZo.Forms.Page.CNCDaten
             if (m_eSchnittmethode == eCNCSchnittmethode.BohrGewindefraesen)
             {
                 l_bEnableSenktstufe = false;
-                l_bCheckedSenktstufe = mTool.WerkzeugSenkerstufe;
+                l_bCheckedSenktstufe = mTool != null && mTool.WerkzeugSenkerstufe;
             } // if
 
             // When the option is locked, the checkbox is forced to the fixed state, which is false
