@@ -808,7 +808,7 @@ namespace MelreZo.Forms.Page.Gewindedaten
         foreach ( TELMEVOToolEntry entry in TELMEVOMelreZo_Data.Database.GetPossibleEntries() )
           {
           laenge      = entry.Programmierlaenge;
-          needsUpdate = Math.Abs(mTextBoxGewindeLaenge.GetValue() - mLaenge) > Double.Epsilon;
+          needsUpdate = Math.Abs(laenge - mLaenge) > Double.Epsilon;
 
           mTextBoxGewindeLaenge.SetValue(laenge);
           mLaenge = laenge;
