@@ -611,7 +611,14 @@ namespace MelreZo.Forms
       m_cSplitContainerSub.Panel1.Controls[l_iIndex].Hide();
     }
 
+    var l_acOldControls = new Control[m_cSplitContainerSub.Panel1.Controls.Count];
+    m_cSplitContainerSub.Panel1.Controls.CopyTo(l_acOldControls, 0);
     m_cSplitContainerSub.Panel1.Controls.Clear();
+    foreach (Control l_cOldControl in l_acOldControls) {
+      if (l_cOldControl is TELMEVOFormPageWerkzeugauswahl && l_cOldControl != l_cForm) {
+        l_cOldControl.Dispose();
+      }
+    }
     m_cSplitContainerSub.Panel1.Controls.Add(l_cForm);
 
     l_cForm.FormBorderStyle = FormBorderStyle.None;
@@ -664,6 +671,7 @@ namespace MelreZo.Forms
         StartPosition = FormStartPosition.CenterParent
       };
       l_cDlgSonderloesungen.ShowDialog();
+      l_cDlgSonderloesungen.Dispose();
       return;
     }
 
