@@ -34,9 +34,9 @@ namespace MelreZo
                 var worldSid = new SecurityIdentifier(
                     WellKnownSidType.WorldSid, null);
                 var accessRule1 = new FileSystemAccessRule(authenticatedUsersSid,
-                    FileSystemRights.FullControl, AccessControlType.Allow);
+                    FileSystemRights.Modify, AccessControlType.Allow);
                 var accessRule2 = new FileSystemAccessRule(worldSid,
-                    FileSystemRights.FullControl, AccessControlType.Allow);
+                    FileSystemRights.Modify, AccessControlType.Allow);
 
                 if (!String.IsNullOrEmpty(s) && Directory.Exists(s))
                 {
