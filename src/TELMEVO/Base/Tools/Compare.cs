@@ -33,7 +33,7 @@ namespace TELMEVO.Base.Tools
             catch(IOException e)
             {
                 Log.Logging.Log.Log_Write(e, MethodBase.GetCurrentMethod(), false, false);
-                isFile = true;
+                isFile = File.Exists(fileName);
             }
 
             return isFile;
