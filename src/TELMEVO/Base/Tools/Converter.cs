@@ -40,7 +40,7 @@ namespace TELMEVO.Base.Tools
 
             if(blanking)
             {
-                char[] blankChar = new char[bytes.Length * 3 - 1];
+                char[] blankChar = new char[Math.Max(bytes.Length * 3 - 1, 0)];
                 int bidwid = 0;
                 for(int i = 0; i < blankChar.Length; i++)
                 {
@@ -812,10 +812,10 @@ namespace TELMEVO.Base.Tools
             {
                 case VARENUM.VT_EMPTY:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_NULL:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_I2:
                     return Type.GetType("System.Int16");
                 case VARENUM.VT_I4:
@@ -826,32 +826,32 @@ namespace TELMEVO.Base.Tools
                     return Type.GetType("System.Double");
                 case VARENUM.VT_CY:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_DATE:
                     return Type.GetType("System.DateTime");
                 case VARENUM.VT_BSTR:
                     return Type.GetType("System.String");
                 case VARENUM.VT_DISPATCH:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_ERROR:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_BOOL:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_VARIANT:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_UNKNOWN:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_DECIMAL:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_I1:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
 
                 case VARENUM.VT_UI1:
                     return Type.GetType("System.UInt16");
@@ -866,93 +866,93 @@ namespace TELMEVO.Base.Tools
                     return Type.GetType("System.UInt64");
 
                 case VARENUM.VT_INT:
-                    return Type.GetType("System.Int16");
+                    return Type.GetType("System.Int32");
                 case VARENUM.VT_UINT:
                     return Type.GetType("System.UInt32");
 
                 case VARENUM.VT_VOID:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_HRESULT:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_PTR:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_SAFEARRAY:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_CARRAY:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_USERDEFINED:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_LPSTR:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_LPWSTR:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_RECORD:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_INT_PTR:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_UINT_PTR:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_FILETIME:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_BLOB:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_STREAM:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_STORAGE:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_STREAMED_OBJECT:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_STORED_OBJECT:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_BLOB_OBJECT:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_CF:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_CLSID:
                     return Type.GetType("System.Guid");
                 case VARENUM.VT_VERSIONED_STREAM:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_BSTR_BLOB:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_VECTOR:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_ARRAY:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_BYREF:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_RESERVED:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 case VARENUM.VT_ILLEGAL:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
                 default:
                     Dev.Bug(false);
-                    return Type.GetType("System.string");
+                    return Type.GetType("System.String");
 
             }
         }
