@@ -40,7 +40,6 @@ namespace TELMEVO.Base.Tools
                     var bUebrig = new byte[cnt];
                     Array.Copy(buffer, bUebrig, cnt);
                     byteList.AddRange(bUebrig);
-                    break;
                 }
             }
 
