@@ -138,7 +138,7 @@ namespace TELMEVO.Base.Tools
             index = -1;
             for (int i = 0; i < data.Length; i++)
             {
-                if (data[i] == key)
+                if (EqualityComparer<T>.Default.Equals(data[i], key))
                 {
                     index = i;
                     return true;
@@ -304,6 +304,10 @@ namespace TELMEVO.Base.Tools
         public static string GetDescription(this object genericObject, string memberName, bool withDimension)
         {
             string l_szDefinition = GetDescription(genericObject, memberName);
+            if (!withDimension)
+            {
+                return l_szDefinition;
+            }
             if (l_szDefinition.Length > 0)
             {
                 string l_szDimension = GetDescription(GetDimension(genericObject, memberName), true);
