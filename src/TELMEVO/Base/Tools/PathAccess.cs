@@ -17,7 +17,7 @@ namespace TELMEVO.Base.Tools
                 DirectoryInfo l_cDir = new DirectoryInfo(fullPath);
                 DirectorySecurity l_cDirAccount = l_cDir.GetAccessControl();
 
-                l_cDirAccount.AddAccessRule(new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null), FileSystemRights.FullControl, InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit, PropagationFlags.NoPropagateInherit, AccessControlType.Allow)); 
+                l_cDirAccount.AddAccessRule(new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null), FileSystemRights.Modify, InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit, PropagationFlags.NoPropagateInherit, AccessControlType.Allow)); 
                 l_cDir.SetAccessControl(l_cDirAccount);
             }
             catch (Exception ex)
