@@ -115,6 +115,11 @@ namespace TELMEVO.Forms
 
         void DoVideoPlay()
         {
+            if (mMp == null)
+            {
+                return;
+            }
+
             if (mMp.CanPause)
             {
                 mMp.Pause();
@@ -134,12 +139,12 @@ namespace TELMEVO.Forms
 
         void DoVideoStop()
         {
-            mMp.Stop();
+            mMp?.Stop();
         }
 
         void DoVideoPause()
         {
-            mMp.Pause();
+            mMp?.Pause();
         }
 
         private void DoVideoLoad()
@@ -160,9 +165,9 @@ namespace TELMEVO.Forms
 
         void DoVideoTerm()
         {
-            mMp.Stop();
-            mMp.Dispose();
-            mLibVLC.Dispose();
+            mMp?.Stop();
+            mMp?.Dispose();
+            mLibVLC?.Dispose();
         }
 
         void OnSliderClick(object sender, EventArgs e)
