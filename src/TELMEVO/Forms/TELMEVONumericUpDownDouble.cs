@@ -293,7 +293,7 @@ namespace TELMEVO.Forms
         {
             if (Gradmass)
             {
-                m_cTxtBase.Text = Converter.NumberToString(Converter.MMToInch(l_dValue), true, l_iNachkomma);
+                m_cTxtBase.Text = Converter.NumberToString(Converter.RadToGrad(l_dValue), true, l_iNachkomma);
             }
             else
             {
@@ -310,7 +310,7 @@ namespace TELMEVO.Forms
                 double d = Converter.StringToDouble(this.Text.Replace(',', '.'));
                 if (Gradmass)
                 {
-                    return Converter.InchToMM(d);
+                    return Converter.GradToRad(d);
                 }
                 return d;
             }
