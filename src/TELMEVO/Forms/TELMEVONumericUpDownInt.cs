@@ -110,7 +110,7 @@ namespace TELMEVO.Forms
         {
             int iValue = this.GetValue() - m_iStep;
 
-            this.SetValue(iValue);
+            this.Value = Math.Max(this.Minimum, (decimal)iValue);
         }
 
         //--------------------------------------------------------------------------------------------
@@ -118,7 +118,7 @@ namespace TELMEVO.Forms
         {
             int iValue = this.GetValue() + m_iStep;
 
-            this.SetValue(iValue);
+            this.Value = Math.Min(this.Maximum, (decimal)iValue);
         }
 
         //--------------------------------------------------------------------------------------------
