@@ -26,12 +26,12 @@ namespace TELMEVO.Forms {
 
         //--------------------------------------------------------------------------------------------
         public Color BarColor {
-            set { m_cBrushBar = new SolidBrush(value); }
+            set { m_cBrushBar.Dispose(); m_cBrushBar = new SolidBrush(value); }
         }
 
         //--------------------------------------------------------------------------------------------
         public Color BarTextColor {
-            set { m_cBrushText = new SolidBrush(value); }
+            set { m_cBrushText.Dispose(); m_cBrushText = new SolidBrush(value); }
         }
 
         //--------------------------------------------------------------------------------------------
@@ -42,13 +42,13 @@ namespace TELMEVO.Forms {
 
         //--------------------------------------------------------------------------------------------
         public Color BorderColor {
-            set { m_cBorderPen = new Pen(value, 2); }
+            set { m_cBorderPen.Dispose(); m_cBorderPen = new Pen(value, 2); }
         }
 
         //--------------------------------------------------------------------------------------------
         protected override void OnPaint(PaintEventArgs e) {
             Graphics g = e.Graphics;
-            Rectangle cRectWidth = e.ClipRectangle;
+            Rectangle cRectWidth = this.ClientRectangle;
 
             cRectWidth.Width = (int)(cRectWidth.Width * ((double)Value / (double)Maximum)) - 4;
             cRectWidth.Height = cRectWidth.Height - 4;
@@ -62,13 +62,14 @@ namespace TELMEVO.Forms {
                 Point PointText = new Point(Convert.ToInt32(this.Width / 2 - BarSize.Width / 2), Convert.ToInt32(this.Height / 2 - BarSize.Height / 2));
 
                 g.DrawString(m_szBarText, cBarFont, m_cBrushText, PointText);
+                cBarFont.Dispose();
             }
             //////////////////////////////////////////////////////////////////////////
 
             //////////////////////////////////////////////////////////////////////////
             // Border //
             if (m_bBorder) {
-                g.DrawRectangle(m_cBorderPen, e.ClipRectangle);
+                g.DrawRectangle(m_cBorderPen, this.ClientRectangle);
             }
             //////////////////////////////////////////////////////////////////////////
         }
