@@ -7,10 +7,10 @@ namespace MelreZo.Forms.Info.Sonderloesungen
 {
   internal class TELMEVOFormInfoSonderloesungen : Form
   {
-    System.Drawing.Font mFontTitel = new System.Drawing.Font("Arial",12,System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point );
-		System.Drawing.Font mFontData = new System.Drawing.Font("Arial",9,System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point );
-		System.Drawing.Font mFontValue = new System.Drawing.Font("Arial",9,System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point );
-    System.Drawing.Font mFontMenu = new System.Drawing.Font("Arial",8,System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point );
+    System.Drawing.Font mFontTitel;
+		System.Drawing.Font mFontData;
+		System.Drawing.Font mFontValue;
+    System.Drawing.Font mFontMenu;
    
     eInfoSonderloesungPage m_eView;
     IISBEInfoSonderloesungenPage mViewCurrent;
@@ -29,13 +29,9 @@ namespace MelreZo.Forms.Info.Sonderloesungen
       InitializeComponent();
 			
 			// Schriften holen
-			mFontTitel.Dispose();
 			mFontTitel = TELMEVOMelreZo_ResourceManager.FontInfoTitle;
-			mFontData.Dispose();
 			mFontData = TELMEVOMelreZo_ResourceManager.FontInfoData;
-			mFontValue.Dispose();
 			mFontValue = TELMEVOMelreZo_ResourceManager.FontInfoValue;
-			mFontMenu.Dispose();
 			mFontMenu = TELMEVOMelreZo_ResourceManager.FontInfoMenu;
 
       mPictureBoxTitleTop.Image = TELMEVOMelreZo_ResourceManager.GetImageSonderloesungTitleTop();
