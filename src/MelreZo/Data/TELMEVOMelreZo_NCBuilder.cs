@@ -225,14 +225,12 @@ namespace MelreZo.Data
                 FileInfo[] l_fiFileArr = l_fiFile.Directory.GetFiles("*.xml");
 
                 Byte[] l_byRet;
-                FileStream l_cFileStrm;
                 foreach (FileInfo l_fiTempFile in l_fiFileArr)
                 {
                     l_byRet = TELMEVOMelreZo_Cryptor.Crypt_Encrypt(File.ReadAllBytes(l_fiTempFile.FullName), GetKey(), GetSalt());
-                    using (l_cFileStrm = new FileStream(Path.GetDirectoryName(l_fiTempFile.FullName) + @"\" + Path.GetFileNameWithoutExtension(l_fiTempFile.FullName) + @".gti", FileMode.Create))
+                    using (var l_cFileStrm = new FileStream(Path.GetDirectoryName(l_fiTempFile.FullName) + @"\" + Path.GetFileNameWithoutExtension(l_fiTempFile.FullName) + @".gti", FileMode.Create))
                     {
                         l_cFileStrm.Write(l_byRet, 0, l_byRet.Count());
-                        l_cFileStrm.Close();
                     }
                 }
 
