@@ -583,7 +583,7 @@ namespace TELMEVO.Base.Tools
 
         public static int TotalMonths(this DateTime start, DateTime end)
         {
-            return ((start.Year * 12) + start.Month) - ((end.Year * 12) + end.Month);
+            return ((end.Year * 12) + end.Month) - ((start.Year * 12) + start.Month);
         }
         #endregion
 
