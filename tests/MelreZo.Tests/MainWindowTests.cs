@@ -94,6 +94,38 @@ namespace MelreZo.Tests
             }
         }
 
+        [Fact]
+        public void TheToolInfoFollowsTheMouseOverTheScrolledToolList()
+        {
+            TestEnvironment.Start();
+            using (var l_cMainFrame = new TELMEVOFormMainFrame())
+            {
+                l_cMainFrame.Show();
+                UI.Find<Button>(l_cMainFrame, "m_cButtonGewindedaten").PerformClick();
+                UI.Find<Button>(l_cMainFrame, "m_cButtonWerkstoffauswahl").PerformClick();
+                UI.Find<Button>(Page(l_cMainFrame), "mButtonP1").PerformClick();
+                UI.Find<Button>(l_cMainFrame, "m_cButtonWerkzeugsauswahl").PerformClick();
+                var l_cToolPage = (TELMEVOFormPageWerkzeugauswahl)Page(l_cMainFrame);
+                TELMEVOToolEntry[] l_aTools = TELMEVOMelreZo_Data.Database.GetPossibleEntries().ToArray();
+                typeof(TELMEVOFormPageWerkzeugauswahl).GetMethod("SetTool", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(l_cToolPage, new object[] { l_aTools[0] });
+
+                // A low window makes the list scroll; the mouse rests on its lowest visible row, over another tool.
+                l_cMainFrame.Height = 340;
+                var l_cPanel = UI.Field<Panel>(l_cToolPage, "mPanelAuswahl");
+                l_cPanel.AutoScrollPosition = new Point(0, 40);
+                Application.DoEvents();
+                Point l_cPanelOnScreen = l_cPanel.PointToScreen(Point.Empty);
+                Cursor.Position = new Point(l_cPanelOnScreen.X + 20, l_cPanelOnScreen.Y + l_cPanel.ClientSize.Height - 5);
+                typeof(TELMEVOFormPageWerkzeugauswahl).GetField("mEntryInfo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(l_cToolPage, l_aTools[1]);
+
+                typeof(TELMEVOFormPageWerkzeugauswahl).GetMethod("TimerEventProcessor", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(l_cToolPage, new object[] { UI.Field<Timer>(l_cToolPage, "mTimer"), EventArgs.Empty });
+                Assert.Same(l_aTools[1], UI.Field<TELMEVOToolEntry>(l_cToolPage, "mEntryInfo"));
+
+                // Stepping on hides and releases the tool page as the program does; left shown, it would take the data updates of later tests.
+                UI.Find<Button>(l_cMainFrame, "m_cButtonCNCDaten").PerformClick();
+            }
+        }
+
         static int DarkPixels(PrintDocument document)
         {
             int l_iDark = 0;

@@ -663,7 +663,7 @@ namespace MelreZo.Forms.Page.Werkzeugauswahl {
             if (sender == mTimer) {
                 Point l_cMouse = Cursor.Position;
                 Point l_cControlPos = mTableLayoutPanelAuswahl.Location;
-                l_cControlPos = mTableLayoutPanelAuswahl.PointToScreen(l_cControlPos);
+                l_cControlPos = mTableLayoutPanelAuswahl.Parent.PointToScreen(l_cControlPos);
                 Size l_cControlSize = mTableLayoutPanelAuswahl.Size;
 
                 if (l_cControlPos.X <= l_cMouse.X && l_cMouse.X <= l_cControlPos.X + l_cControlSize.Width && l_cControlPos.Y <= l_cMouse.Y && l_cMouse.Y <= l_cControlPos.Y + l_cControlSize.Height) {
