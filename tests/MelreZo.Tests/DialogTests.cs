@@ -78,6 +78,13 @@ namespace MelreZo.Tests
                 l_cDialog.Show();
                 var l_aTexts = UI.Texts(l_cDialog);
                 Assert.Equal(new[] { "1/4\"", "32", "0.250", "6.350" }, l_aTexts.SkipWhile(x => x != "1/4\"").Take(4));
+
+                // Another standard refills the table: the old cells are released, the header stays.
+                var l_cTable = UI.Field<TELMEVOTableLayoutPanelDB>(l_cDialog, "m_cTableData");
+                Control l_cOldCell = l_cTable.GetControlFromPosition(0, 1);
+                l_cDialog.GewindeNorm = eGewindeNorm.UNC;
+                Assert.True(l_cOldCell.IsDisposed);
+                Assert.False(UI.Field<Label>(l_cDialog, "m_cLabel1").IsDisposed);
             }
         }
 

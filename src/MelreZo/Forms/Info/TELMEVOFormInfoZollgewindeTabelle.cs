@@ -99,6 +99,11 @@ namespace MelreZo.Forms.Info
                 m_cLabel3.Visible = !bMetrisch;
                 m_cLabel3.Enabled = !bMetrisch;
 
+                // Die Zellen der letzten Füllung werden freigegeben, die Kopfzeilen-Labels wiederverwendet.
+                foreach (Control l_cZelle in m_cTableData.Controls.Cast<Control>().Except(new Control[] { m_cLabel1, m_cLabel2, m_cLabel3, m_cLabel4, m_cLabel5 }).ToList())
+                {
+                    l_cZelle.Dispose();
+                }
                 m_cTableData.Controls.Clear();
 
                 if (!bMetrisch)
