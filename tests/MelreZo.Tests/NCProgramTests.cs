@@ -103,5 +103,17 @@ namespace MelreZo.Tests
 
             Assert.Equal("X1.81428", l_cCommand.GenerateNC().Last());
         }
+
+        [Fact]
+        public void AnExpressionThatCannotBeEvaluatedIsNoNumberAndAThreadOfLengthZeroLeavesNoLoopLine()
+        {
+            TestEnvironment.Start();
+            TestEnvironment.Choose(eGewindeArt.InnenRechts, eGewindeNorm.M, 8, 1.25, 0, eWerkstoff.P1, 4002, eCNCSteuerungsTyp.Sinumerik);
+            Assert.DoesNotContain(Build(), x => x.Contains("@LOOP"));
+
+            var l_cCommand = new ISBENCCommand("test", eCNCSteuerungsTyp.Sinumerik, eCNCSchnittmethode.GewindeFraesen, eCNCFraesmethode.Gleichlauf, eCNCSchnittaufteilung.Keine,
+                eCNCSchnittaufteilungBohren.OhneEntspanZyklus, false, eNCGewindeNorm.Default, new[] { "Z@($A 1/)" }, eGewindeArt.InnenRechts, true);
+            Assert.NotEqual("Z0.000", l_cCommand.GenerateNC().Last());
+        }
     }
 }

@@ -66,7 +66,8 @@ namespace MelreZo.Data
             }
             catch
             {
-                return 0;
+                // An expression that cannot be evaluated must not reach the program as a number.
+                throw;
             }
         }
         //------------------------------------------------------------------------------------------------------------------------
@@ -1474,6 +1475,8 @@ namespace MelreZo.Data
                                 szTailContent = szTailContent.Substring(iCountValueEnd + 1, szTailContent.Length - iCountValueEnd - 1);
                                 //---
                                 int iCount = (int)Math.Ceiling(Evaluate(szCountValueOriginal));
+                                // With a count of zero the loop leaves no line of its own.
+                                l_aNC[i] = szHead + szTail;
                                 for (iLoop = 0; iLoop < iCount; iLoop++)
                                 {
                                     string szNewLine = szHead + szTailContent.Replace(GetKeyWord() + szCountID, Converter.NumberToString(iLoop, 0)) + szTail;
