@@ -23,9 +23,10 @@ namespace MelreZo.Tests
                 var l_cPanel = UI.Find<Panel>(l_cDialog, "mPanelTabelle");
 
                 l_cCombo.SelectedIndex = (int)eINFOKERNLOCHTABELLE.RC;
-                Assert.IsType<TELMEVOFormInfoKernlochtabelleRC>(l_cPanel.Controls[0]);
+                var l_cRC = Assert.IsType<TELMEVOFormInfoKernlochtabelleRC>(l_cPanel.Controls[0]);
 
                 l_cCombo.SelectedIndex = (int)eINFOKERNLOCHTABELLE.NPT;
+                Assert.True(l_cRC.IsDisposed);
                 var l_aNPT = UI.Texts(l_cPanel);
                 Assert.Equal(new[] { "1/4", "18", "10.90", "11.30", "10.20", "15.2" }, l_aNPT.SkipWhile(x => x != "1/4").Take(6));
 

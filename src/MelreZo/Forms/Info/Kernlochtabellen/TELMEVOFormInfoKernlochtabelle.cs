@@ -49,6 +49,9 @@ namespace MelreZo.Forms.Info.Kernlochtabellen
 
         private void ShowTable(eINFOKERNLOCHTABELLE table)
         {
+            // The table shown before is released; each choice builds its own.
+            for (int i = mPanelTabelle.Controls.Count - 1; i >= 0; i--)
+                mPanelTabelle.Controls[i].Dispose();
             mPanelTabelle.Controls.Clear();
             if (table == eINFOKERNLOCHTABELLE.RC)
             {
